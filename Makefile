@@ -1,0 +1,2 @@
+Program.exe: src/*.cs stubs/*.cs
+	mcs -out:$@ -r:System.Windows.Forms,System.Data $^
